@@ -1,0 +1,8 @@
+namespace PeldeDex.BimCore.Enums
+{
+    public enum ParameterSource
+    {
+        None,
+        Calculated
+    }
+}
