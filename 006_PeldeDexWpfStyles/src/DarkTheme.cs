@@ -1,0 +1,13 @@
+using System;
+using System.Windows;
+
+namespace PeldeDex.Wpf.Styles
+{
+    public class DarkTheme : IThemeResources
+    {
+        public ResourceDictionary Resources { get; } = new ResourceDictionary
+        {
+            Source = new Uri("pack://application:,,,/PeldeDex.Wpf.Styles;component/Themes/Dark.xaml", UriKind.Absolute)
+        };
+    }
+}

@@ -1,0 +1,8 @@
+namespace PeldeDex.Wpf.Styles
+{
+    public enum ThemeType
+    {
+        Light,
+        Dark
+    }
+}

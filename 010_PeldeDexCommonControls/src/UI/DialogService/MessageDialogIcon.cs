@@ -1,0 +1,13 @@
+namespace PeldeDex.CommonControls.UI.DialogService
+{
+    public enum MessageDialogIcon
+    {
+        None,
+        Information,
+        Success,
+        Warning,
+        Error,
+        Question,
+        Exclamation
+    }
+}

@@ -1,0 +1,12 @@
+namespace PeldeDex.Wpf.Extensions
+{
+    /// <summary>
+    /// Holds no state or behaviour; constructing it loads this assembly.
+    /// </summary>
+    public class WpfStylesPreload
+    {
+        public WpfStylesPreload()
+        {
+        }
+    }
+}
