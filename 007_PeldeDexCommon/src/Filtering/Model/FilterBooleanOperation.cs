@@ -1,0 +1,7 @@
+namespace PeldeDex.Common.Filtering.Model;
+
+    public enum FilterBooleanOperation
+    {
+        And,
+        Or
+    }
