@@ -1,5 +1,3 @@
-using System.Globalization;
-using System.IO;
 using PeldeDex.Wpf.Controls.Converters;
 using Xunit;
 
@@ -8,9 +6,7 @@ public class WpfControlsTests
     [Fact]
     public void TranslateExtensionTranslatesAddsPostfixAndUppercasesOrGivesItsDefault()
     {
-        var assembly = typeof(TranslateExtension).Assembly;
-        File.WriteAllText(Path.Combine(Path.GetDirectoryName(assembly.Location),
-            $"{assembly.GetName().Name}.{CultureInfo.CurrentUICulture.TwoLetterISOLanguageName}.txt"), "captionSave=Save now\n");
+        FormsTests.WriteStrings(typeof(TranslateExtension).Assembly, "captionSave=Save now\n");
 
         Assert.Equal("SAVE NOW:", new TranslateExtension("captionSave", "Save") { Postfix = ":", ToUpper = true }.ProvideValue(null));
         Assert.Equal("Cancel", new TranslateExtension("captionCancel", "Cancel").ProvideValue(null));
