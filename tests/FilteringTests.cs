@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using Autodesk.Revit.DB;
 using PeldeDex.BimCore.Services.ElementProviders;
-using PeldeDex.Common.Filtering.Implementations;
 using PeldeDex.Common.Filtering.Interfaces;
 using PeldeDex.Common.Filtering.Model;
 using PeldeDex.CommonControls.Filtering.Implementations.Persistance;
@@ -52,17 +51,16 @@ public class FilteringTests
     }
 
     [Fact]
-    public void SetWithoutFiltersGivesEmptyFilterThatPassesAll()
+    public void RuleSetThatCannotBeConvertedThrowsInsteadOfPassingAll()
     {
-        var empty = new RecursiveFilterSetModel();
         var model = new RecursiveFilterSetModel
         {
+            BooleanOperation = FilterBooleanOperation.Or,
             Filters = new List<PersistedFilterWithBooleanOperation> { Rule("Tens", 0) },
-            RecursiveSets = new List<RecursiveFilterSetModel> { empty }
+            RecursiveSets = new List<RecursiveFilterSetModel> { new RecursiveFilterSetModel() }
         };
 
-        Assert.IsType<EmptyFilter<int>>(RecursiveFilteringRulesConverterToFilter<int, string>.ConstructRecursiveFilter(empty, Available));
-        Assert.Equal(Enumerable.Range(0, 10), Passing(model));
+        Assert.Throws<InvalidOperationException>(() => Passing(model));
     }
 
     [Fact]

@@ -1,4 +1,5 @@
 using System.ComponentModel;
+using System.Runtime.CompilerServices;
 
 namespace PeldeDex.ElementExtentions.StorageClasses.CNC.DataClasses;
 
@@ -29,11 +30,14 @@ public class CncCommandInfo : INotifyPropertyChanged {
     _commandTolerance = commandTolerance;
   }
 
-  public CncCommand Command { get => _command; set => _command = value; }
-  public string CommandCode { get => _commandCode; set => _commandCode = value; }
-  public double DimensionFromStartEnd { get => _dimensionFromStartEnd; set => _dimensionFromStartEnd = value; }
-  public double CommandTolerance { get => _commandTolerance; set => _commandTolerance = value; }
-  public double CommandLength { get => _commandLength; set => _commandLength = value; }
+  public CncCommand Command { get => _command; set { _command = value; OnPropertyChanged(); } }
+  public string CommandCode { get => _commandCode; set { _commandCode = value; OnPropertyChanged(); } }
+  public double DimensionFromStartEnd { get => _dimensionFromStartEnd; set { _dimensionFromStartEnd = value; OnPropertyChanged(); } }
+  public double CommandTolerance { get => _commandTolerance; set { _commandTolerance = value; OnPropertyChanged(); } }
+  public double CommandLength { get => _commandLength; set { _commandLength = value; OnPropertyChanged(); } }
 
   public event PropertyChangedEventHandler? PropertyChanged;
+
+  private void OnPropertyChanged([CallerMemberName] string propertyName = "") =>
+    PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(propertyName));
 }

@@ -43,8 +43,6 @@ namespace PeldeDex.CommonControls.Filtering.Implementations.RecursiveFilter.Mode
                 {
                     foreach (RecursiveFilterSetModel submodel in model.RecursiveSets)
                     {
-                        // A sub-set that fails to convert comes back as an EmptyFilter and is
-                        // still added, so its siblings stay in the parent.
                         IFilter<TElement> filter = ConstructRecursiveFilter(submodel, availableFilters, filterComposition);
                         filterComposition.Filters.Add(filter);
                     }
@@ -52,13 +50,10 @@ namespace PeldeDex.CommonControls.Filtering.Implementations.RecursiveFilter.Mode
 
                 return filterComposition;
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                throw new InvalidOperationException("The filter rules could not be converted.", ex);
             }
-
-            // Any exception, including a null Filters list, yields an EmptyFilter instead of a
-            // partial composition.
-            return new EmptyFilter<TElement>();
         }
     }
 }
