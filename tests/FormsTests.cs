@@ -47,12 +47,12 @@ public class FormsTests
         var dimTheOneWall = new DimensionedElement(theOneWall);
         var dimensionElements = new List<DimensionedElement>();
         var myLine = Line.CreateBound(new XYZ(-5, 2, 0), new XYZ(20, 2, 0));
-        var tryDoSomething = typeof(FormCategoryShowDataForm).GetMethod("TryDoSomething", BindingFlags.NonPublic | BindingFlags.Instance);
+        var addWallEndDimensionPoints = typeof(FormCategoryShowDataForm).GetMethod("AddWallEndDimensionPoints", BindingFlags.NonPublic | BindingFlags.Instance);
         var form = new FormCategoryShowDataForm();
         var arguments = new object[] { theOneWall, new List<Wall> { notMaster, master }, dimTheOneWall, start, dimensionElements, myLine, end, new List<Wall> { master } };
 
-        tryDoSomething.Invoke(form, arguments);
-        tryDoSomething.Invoke(form, arguments);
+        addWallEndDimensionPoints.Invoke(form, arguments);
+        addWallEndDimensionPoints.Invoke(form, arguments);
 
         Assert.Equal(new[] { "(0.000000000, 2.000000000, 0.000000000)", "(0.000000000, 2.000000000, 0.000000000)" }, dimTheOneWall.Points.ConvertAll(p => p.ToString()));
         Assert.Same(master, Assert.Single(dimensionElements).Element);

@@ -11,7 +11,7 @@ namespace PeldeDex.Revit.SmartDimensions.Forms
         /// Forwards everything unchanged, but passes oneStart and oneEnd next to each other in the
         /// order the callee expects, unlike this method's own parameter order.
         /// </summary>
-        private void TryDoSomething(
+        private void AddWallEndDimensionPoints(
             Wall theOneWall,
             List<Wall> joinedWalls,
             DimensionedElement dimTheOneWall,
