@@ -46,9 +46,7 @@ public class MainWindowIconProvider : MarkupExtension, IValueConverter
     {
         try
         {
-            BitmapImage bitmap = this._default;
-
-            bitmap = _default;
+            BitmapImage bitmap = _default;
 
             // Conversion has a side effect: a bound Window gets this icon assigned as well as
             // returned.

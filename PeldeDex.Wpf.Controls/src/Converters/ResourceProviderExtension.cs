@@ -54,8 +54,6 @@ namespace PeldeDex.Wpf.Controls.Converters;
 
             // The lookup result is returned as is, so whatever SharedResources gives for an
             // unknown key becomes the target's value.
-            var resource = SharedResources.GetResource(ResourceKey);
-
-            return resource;
+            return SharedResources.GetResource(ResourceKey);
         }
     }
