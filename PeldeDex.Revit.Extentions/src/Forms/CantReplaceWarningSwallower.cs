@@ -18,7 +18,7 @@ public class CantReplaceWarningSwallower : IFailuresPreprocessor
             // the change is undone.
             if (failuresAccessor.GetAttemptedResolutionTypes(f).Count >= 3)
             {
-                TaskDialog.Show("Error", $"Cannot resolve failures - transaction will be rolled back.");
+                TaskDialog.Show("Error", "Cannot resolve failures - transaction will be rolled back.");
                 return FailureProcessingResult.ProceedWithRollBack;
             }
             else if (f.GetFailureDefinitionId() == BuiltInFailures.FamilyFailures.CannotMakeTypeCB)
